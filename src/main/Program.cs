@@ -1,0 +1,108 @@
+using System.Drawing;
+using PABCSystem;
+using GraphABC;
+
+namespace main
+{
+	/// <summary>
+	/// The string packs the count of module names followed by length-prefixed names; the count 4
+	/// matches the four modules initialized below.
+	/// </summary>
+	[ModuleReference(4, "\u0010__RedirectIOMode\u0008GraphABC\nPABCSystem\u000EPABCExtensions")]
+	public class Program
+	{
+		public static string FileName;
+		public static Picture Image;
+		public static bool Initialized;
+		public static void Main()
+		{
+			InitializeModules();
+			ResetFileName();
+			ProcessImage();
+			PABCSystem.PABCSystem.__FinalizeModule__();
+		}
+		
+		/// <summary>
+		/// On a tie the later check wins, so blue beats green and green beats red; black becomes
+		/// pure black.
+		/// </summary>
+		public static Color filter(Color c)
+		{
+			Color h=default(Color);
+			int i=GraphABC.GraphABC.GetRed(c);
+			int j=GraphABC.GraphABC.GetGreen(c);
+			int k=GraphABC.GraphABC.GetBlue(c);
+			if (PABCSystem.PABCSystem.Max((new int[]{i,j,k}))==i)
+			{
+				h=GraphABC.GraphABC.RGB(((byte)(i)),((byte)(0)),((byte)(0)));
+			}
+			if (PABCSystem.PABCSystem.Max((new int[]{i,j,k}))==j)
+			{
+				h=GraphABC.GraphABC.RGB(((byte)(0)),((byte)(j)),((byte)(0)));
+			}
+			if (PABCSystem.PABCSystem.Max((new int[]{i,j,k}))==k)
+			{
+				h=GraphABC.GraphABC.RGB(((byte)(0)),((byte)(0)),((byte)(k)));
+			}
+			return h;
+		}
+		
+		public static void ProcessImage()
+		{
+			// A zero-height fixed window keeps the graphics window out of the way while input is
+			// read.
+			GraphABC.GraphABC.Window().Height=0;
+			GraphABC.GraphABC.Window().Width=200;
+			GraphABC.GraphABC.Window().IsFixedSize=true;
+			PABCSystem.PABCSystem.Read(ref FileName);
+			PABCSystem.PABCSystem.Readln();
+			Image=new Picture(FileName);
+			int c=0;
+			int h=Image.Width-1;
+			if (c<=h)
+			{
+				for (int i=c; i <= h; i+=1)
+				{
+					int j=0;
+					int k=Image.Height-1;
+					if (j<=k)
+					{
+						while (true)
+						{
+							// Each pixel is read and written in place, so it must be processed
+							// exactly once.
+							Image.PutPixel(i,j,filter(Image.GetPixel(i,j)));
+							if (!(j<k))
+							{
+								break;
+							}
+							j=(j+1)+0;
+						}
+					}
+				}
+			}
+			Image.Save(("result_"+FileName));
+			PABCSystem.PABCSystem.Halt();
+		}
+		
+		public static void InitializeModules()
+		{
+			// The flag makes repeated calls do nothing, so the locale keys are added only once.
+			if (!Initialized)
+			{
+				Initialized=true;
+				PABCSystem.PABCSystem.__CONFIG__.Add(("locale"),("ru"));
+				PABCSystem.PABCSystem.__CONFIG__.Add(("full_locale"),("ru-RU"));
+				__RedirectIOMode.__RedirectIOMode.__InitModule__();
+				GraphABC.GraphABC.__InitModule__();
+				PABCSystem.PABCSystem.__InitModule__();
+				PABCExtensions.PABCExtensions.__InitModule__();
+			}
+		}
+		
+		public static void ResetFileName()
+		{
+			FileName="";
+		}
+	}
+}
