@@ -7,4 +7,9 @@ public partial class ModuleReferenceAttribute : Attribute
 	/// </summary>
 	public string ModuleNames;
 	public int count;
+	public ModuleReferenceAttribute(int count, string ModuleNames)
+	{
+		this.count=count;
+		this.ModuleNames=ModuleNames;
+	}
 }
