@@ -22,7 +22,8 @@ namespace PABCSystem
 		public static void Read(ref string s)
 		{
 			var b=new StringBuilder();
-			while (input.Peek()>=0 && input.Peek()!='\r' && input.Peek()!='\n')
+			int c;
+			while ((c=input.Peek())>=0 && c!='\r' && c!='\n')
 				b.Append((char)input.Read());
 			s=b.ToString();
 		}
