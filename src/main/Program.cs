@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.IO;
 using PABCSystem;
 using GraphABC;
 
@@ -81,7 +82,7 @@ namespace main
 					}
 				}
 			}
-			Image.Save(("result_"+FileName));
+			Image.Save(Path.Combine(Path.GetDirectoryName(FileName),"result_"+Path.GetFileName(FileName)));
 			PABCSystem.PABCSystem.Halt();
 		}
 		
