@@ -18,18 +18,18 @@ public class Tests
 				b.SetPixel(i%3, i/3, Color.FromArgb(255, Color.FromArgb(given[i])));
 			b.Save(Path.Combine(dir, "p.png"));
 		}
+		var start=new ProcessStartInfo("mono", "\""+typeof(main.Program).Assembly.Location+"\"")
+			{ WorkingDirectory=dir, RedirectStandardInput=true, UseShellExecute=false };
+		var result=Path.Combine(dir, "result_p.png");
 		// a bare name, then a path with a folder
 		foreach (var name in new[]{"p.png", Path.Combine(dir, "p.png")})
 		{
-			var start=new ProcessStartInfo("mono", "\""+typeof(main.Program).Assembly.Location+"\"")
-				{ WorkingDirectory=dir, RedirectStandardInput=true, UseShellExecute=false };
 			using (var p=Process.Start(start))
 			{
 				p.StandardInput.WriteLine(name);
 				p.WaitForExit();
 				Assert.Equal(0, p.ExitCode);
 			}
-			var result=Path.Combine(dir, "result_p.png");
 			using (var r=new Bitmap(result))
 				for (int i=0; i<6; i++)
 					Assert.Equal(wanted[i], r.GetPixel(i%3, i/3).ToArgb()&0xFFFFFF);
