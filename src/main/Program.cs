@@ -30,20 +30,20 @@ namespace main
 		public static Color filter(Color c)
 		{
 			Color h=default(Color);
-			int i=GraphABC.GraphABC.GetRed(c);
-			int j=GraphABC.GraphABC.GetGreen(c);
-			int k=GraphABC.GraphABC.GetBlue(c);
-			if (PABCSystem.PABCSystem.Max((new int[]{i,j,k}))==i)
+			int r=GraphABC.GraphABC.GetRed(c);
+			int g=GraphABC.GraphABC.GetGreen(c);
+			int b=GraphABC.GraphABC.GetBlue(c);
+			if (PABCSystem.PABCSystem.Max(new int[]{r,g,b})==r)
 			{
-				h=GraphABC.GraphABC.RGB(((byte)(i)),((byte)(0)),((byte)(0)));
+				h=GraphABC.GraphABC.RGB((byte)r,0,0);
 			}
-			if (PABCSystem.PABCSystem.Max((new int[]{i,j,k}))==j)
+			if (PABCSystem.PABCSystem.Max(new int[]{r,g,b})==g)
 			{
-				h=GraphABC.GraphABC.RGB(((byte)(0)),((byte)(j)),((byte)(0)));
+				h=GraphABC.GraphABC.RGB(0,(byte)g,0);
 			}
-			if (PABCSystem.PABCSystem.Max((new int[]{i,j,k}))==k)
+			if (PABCSystem.PABCSystem.Max(new int[]{r,g,b})==b)
 			{
-				h=GraphABC.GraphABC.RGB(((byte)(0)),((byte)(0)),((byte)(k)));
+				h=GraphABC.GraphABC.RGB(0,0,(byte)b);
 			}
 			return h;
 		}
