@@ -77,7 +77,7 @@ namespace main
 							{
 								break;
 							}
-							j=(j+1)+0;
+							j=j+1;
 						}
 					}
 				}
